@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class NewMonoBehaviour : MonoBehaviour
+{
+
+    void Start()
+    {
+        
+    }
+
+    void Update()
+    {
+        
+    }
+}
