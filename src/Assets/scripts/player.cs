@@ -50,7 +50,7 @@ public class player : MonoBehaviour
 
           _velocity.y = _vspeed;
 
-          _controller.Move(_velocity * Time.deltaTime);
+          _controller.Move(transform.TransformDirection(_velocity) * Time.deltaTime);
      }
 
 }
