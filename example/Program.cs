@@ -43,13 +43,14 @@ public static class Program
         string command = words.FirstOrDefault();
         string name = string.Join(" ", words.Skip(1));
         string named = string.Join(" ", words.Skip(1).SkipLast(1));
+        string objectname = command == "send" ? named : name;
         float number = 0;
         bool numbered = words.Length > 1 && float.TryParse(words.Last(), NumberStyles.Float, CultureInfo.InvariantCulture, out number);
         if (words.Length == 0)
         {
             Engine.Frame();
         }
-        else if (command == "key" && words.Length == 2 && Enum.TryParse(words[1], out KeyCode key))
+        else if (command == "key" && words.Length == 2 && Enum.TryParse(words[1], out KeyCode key) && Enum.IsDefined(key))
         {
             Input.keysDown.Add(key);
             Engine.Frame();
@@ -85,23 +86,25 @@ public static class Program
         {
             Console.WriteLine("can't read: " + line);
         }
-        else if (GameObject.Find(command == "send" ? named : name) == null)
+        else if (GameObject.Find(objectname) is not GameObject target)
         {
-            Console.WriteLine("no object here is named " + (command == "send" ? named : name));
+            Console.WriteLine("no object here is named " + objectname);
         }
-        else if (command == "aim")
+        else if (command == "show")
         {
-            Engine.aimed = GameObject.Find(name);
-            Engine.Frame();
-        }
-        else if (command == "send")
-        {
-            GameObject.Find(named).SendMessage(words.Last());
-            Engine.Frame();
+            Show(target);
         }
         else
         {
-            Show(GameObject.Find(name));
+            if (command == "aim")
+            {
+                Engine.aimed = target;
+            }
+            else
+            {
+                target.SendMessage(words.Last());
+            }
+            Engine.Frame();
         }
     }
 
