@@ -50,9 +50,9 @@ public static class Program
         {
             Engine.Frame();
         }
-        else if (command == "key" && words.Length == 2 && Enum.TryParse(words[1], out KeyCode key) && Enum.IsDefined(key))
+        else if (command == "key" && words.Length == 2 && Enum.GetNames<KeyCode>().Contains(words[1]))
         {
-            Input.keysDown.Add(key);
+            Input.keysDown.Add(Enum.Parse<KeyCode>(words[1]));
             Engine.Frame();
         }
         else if (line.Trim() == "jump")
