@@ -39,8 +39,9 @@ public class JobTests
         Cursor.lockState = CursorLockMode.None;
         Open("poemsimulator", "axis Vertical 1", "wait 1", "axis Vertical 0", "axis Horizontal 1", "wait 1", "axis Horizontal 0");
         Assert.Equal(CursorLockMode.Locked, Cursor.lockState);
+        // 51 frames of 0.02 s each way at the player's speed of 4.5.
         Vector3 walked = At("player");
-        Assert.True(walked.x > 14 && walked.z > -15 && walked.y == 0, "walked to " + walked);
+        Near(new Vector3(14.59f, 0, -15.41f), walked);
         Play("jump", "wait 0.2");
         Assert.True(At("player").y > 0.5f);
         Play("wait 1");
@@ -50,11 +51,17 @@ public class JobTests
     [Fact]
     public void J4_MouseXTurnsThePlayerAndItsWalk_MouseYTiltsTheCamera()
     {
-        Open("poemsimulator", "axis Mouse X 45", "axis Mouse X 0", "axis Mouse Y 5", "axis Mouse Y 0", "axis Vertical 1", "wait 1");
+        Open("poemsimulator");
+        // The player's copy, playcopyfornewcontroller, on a body of its own that Mouse X turns too.
+        GameObject copy = new GameObject("copy");
+        copy.AddComponent<CharacterController>();
+        copy.AddComponent<playcopyfornewcontroller>();
+        copy.AddComponent<lookx>();
+        Play("axis Mouse X 45", "axis Mouse X 0", "axis Mouse Y 5", "axis Mouse Y 0", "axis Vertical 1", "wait 1");
         Assert.Equal(90, GameObject.Find("player").transform.localEulerAngles.y, 2);
         Assert.Equal(350, GameObject.Find("camera").transform.localEulerAngles.x, 2);
-        Assert.True(At("player").x > 14);
-        Assert.Equal(-20, At("player").z, 2);
+        Near(new Vector3(14.59f, 0, -20), At("player"));
+        Near(new Vector3(4.59f, 0, 0), copy.transform.position);
     }
 
     [Fact]
@@ -82,7 +89,7 @@ public class JobTests
     [Fact]
     public void J6_ACubeInABoxAddsItsWordsAndLeavingTakesThemOut()
     {
-        Open("poemsimulator", "aim nouns_animals", "click", "axis Vertical 1", "wait 2.9", "axis Vertical 0");
+        Open("poemsimulator", "aim nouns_animals", "click", "axis Vertical 1", "wait 3.5", "axis Vertical 0");
         List<string> stanza2list = Script<stanza2>("stanza 2 box").stanza2list;
         Assert.Equal(new[] { "raccoon", "cat", "dog", "elephant", "alpaca", "penguin" }, stanza2list);
         Play("axis Vertical -1", "wait 1");
@@ -175,7 +182,7 @@ public class JobTests
         Assert.False(Script<Light>("spotlight 1").enabled);
         Near(new Vector3(17, 2, -12), At("tutorial 2(Clone)"));
         Assert.True(Script<Light>("spotlight 2").enabled);
-        Play("axis Vertical 1", "wait 2.9", "axis Vertical 0");
+        Play("axis Vertical 1", "wait 3.5", "axis Vertical 0");
         Assert.Null(GameObject.Find("tutorial 2(Clone)"));
         Near(new Vector3(10, 3, -7), At("tutorial 3(Clone)"));
         Assert.False(Script<Light>("spotlight 2").enabled);

@@ -9,6 +9,7 @@ public class destroyprompt3 : MonoBehaviour
     public GameObject prompt4;
 
     float _distance;
+    bool _clickedyet;
 
     public GameObject _me;
     public GameObject _player;
@@ -29,8 +30,9 @@ public class destroyprompt3 : MonoBehaviour
 
     void OnMouseDown()
     {
-        if(_distance < 2f)
+        if(_distance < 2f && _clickedyet == false)
         {
+            _clickedyet = true;
 
             StartCoroutine(holdon());
 

@@ -48,7 +48,7 @@ public class playcopyfornewcontroller : MonoBehaviour
         _vspeed -= _gravity * Time.deltaTime;
 
 
-        _velocity.y = _vspeed;
+        _velocity = new Vector3(0, _vspeed, 0);
 
         _controller.Move(_velocity * Time.deltaTime);
     }

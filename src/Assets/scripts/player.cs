@@ -48,9 +48,9 @@ public class player : MonoBehaviour
           _vspeed -= _gravity * Time.deltaTime;
 
 
-          _velocity.y = _vspeed;
+          _velocity = new Vector3(0, _vspeed, 0);
 
-          _controller.Move(transform.TransformDirection(_velocity) * Time.deltaTime);
+          _controller.Move(_velocity * Time.deltaTime);
      }
 
 }

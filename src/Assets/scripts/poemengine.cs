@@ -444,7 +444,7 @@ public class poemengine : MonoBehaviour
             }//foreach
             if (word.EndsWith("e", StringComparison.Ordinal) || word.EndsWith("es", StringComparison.Ordinal) || word.EndsWith("ed", StringComparison.Ordinal))
             {
-                if (!word.EndsWith("le", StringComparison.Ordinal))
+                if (!word.EndsWith("le", StringComparison.Ordinal) && syllableCount > 1)
             {
                 syllableCount--;
             }

@@ -230,7 +230,7 @@ public class poemengine2 : MonoBehaviour
         }//foreach
         if (word.EndsWith("e", StringComparison.Ordinal) || word.EndsWith("es", StringComparison.Ordinal) || word.EndsWith("ed", StringComparison.Ordinal))
         {
-            if (!word.EndsWith("le", StringComparison.Ordinal))
+            if (!word.EndsWith("le", StringComparison.Ordinal) && syllableCount > 1)
             {
                 syllableCount--;
             }
