@@ -32,7 +32,7 @@ public class player : MonoBehaviour
 
           _horizontalMove.y -= _gravity;
 
-          _horizontalMove = transform.transform.TransformDirection(_horizontalMove);
+          _horizontalMove = transform.TransformDirection(_horizontalMove);
           _controller.Move(_horizontalMove * Time.deltaTime);
 
           if (_controller.isGrounded)
