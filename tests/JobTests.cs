@@ -1,4 +1,4 @@
-// One test a job of ../shared/jobs.md, played through the example's scenes and frames.
+// What the player does in the game, each played through the example's scenes and frames.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +11,7 @@ using static Game;
 public class JobTests
 {
     [Fact]
-    public void J1_XOnTheTitleLoadsPoemSimulator()
+    public void XOnTheTitleLoadsPoemSimulator()
     {
         string printed = Open("title", "key X");
         Assert.Contains("title text: LOADING...", printed);
@@ -20,7 +20,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J2_FirstXOpensAndSwapsTheMusic_EveryXAfterResets()
+    public void FirstXOpensAndSwapsTheMusic_EveryXAfterResets()
     {
         Open("poemsimulator", "key X");
         Assert.Equal("panel parent", GameObject.Find("opening panel").transform.parent.name);
@@ -34,7 +34,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J3_AxesWalkTheGroundAndJumpLands()
+    public void AxesWalkTheGroundAndJumpLands()
     {
         Cursor.lockState = CursorLockMode.None;
         Open("poemsimulator", "axis Vertical 1", "wait 1", "axis Vertical 0", "axis Horizontal 1", "wait 1", "axis Horizontal 0");
@@ -49,7 +49,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J4_MouseXTurnsThePlayerAndItsWalk_MouseYTiltsTheCamera()
+    public void MouseXTurnsThePlayerAndItsWalk_MouseYTiltsTheCamera()
     {
         Open("poemsimulator");
         // The player's copy, playcopyfornewcontroller, on a body of its own that Mouse X turns too.
@@ -65,7 +65,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J5_ACubeIsHeldCarriedDroppedAndThrown()
+    public void ACubeIsHeldCarriedDroppedAndThrown()
     {
         Open("poemsimulator", "aim nouns_birds", "click");
         Text holdingtext = Script<Text>("holding text");
@@ -87,7 +87,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J6_ACubeInABoxAddsItsWordsAndLeavingTakesThemOut()
+    public void ACubeInABoxAddsItsWordsAndLeavingTakesThemOut()
     {
         Open("poemsimulator", "aim nouns_animals", "click", "axis Vertical 1", "wait 3.5", "axis Vertical 0");
         List<string> stanza2list = Script<stanza2>("stanza 2 box").stanza2list;
@@ -118,7 +118,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J7_CommaWritesEachStanzaFromItsOwnBox_AnEmptyBoxThrowsAndTheGameGoesOn()
+    public void CommaWritesEachStanzaFromItsOwnBox_AnEmptyBoxThrowsAndTheGameGoesOn()
     {
         Open("poemsimulator");
         Move("nouns_animals", At("stanza 1 box"));
@@ -133,7 +133,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J8_AButtonWithinTwoRewritesItsStanzaAlone_FromFartherNothing()
+    public void AButtonWithinTwoRewritesItsStanzaAlone_FromFartherNothing()
     {
         Open("poemsimulator");
         FillBoxes();
@@ -163,7 +163,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J9_Stanza2StandsFourLowerForEachLineOfStanza1()
+    public void Stanza2StandsFourLowerForEachLineOfStanza1()
     {
         Open("poemsimulator");
         float start = At("stanza 2 text").y;
@@ -175,7 +175,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J10_TheTutorialLeadsFromTheCubeToPrompt4()
+    public void TheTutorialLeadsFromTheCubeToPrompt4()
     {
         Open("poemsimulator", "aim tutorial cube", "click");
         Assert.Null(GameObject.Find("tutorial 1"));
@@ -199,7 +199,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J11_CFinishesAndTheCameraStaysOnTheTextBoard()
+    public void CFinishesAndTheCameraStaysOnTheTextBoard()
     {
         string printed = Open("poemsimulator", "key C", "axis Vertical 1", "axis Mouse X 5", "wait 0.5");
         Assert.Contains("holding text: #poemsimulator", printed);
@@ -211,7 +211,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J12_ASignTurnsToTheCamera()
+    public void ASignTurnsToTheCamera()
     {
         Open("poemsimulator", "axis Horizontal 1", "wait 1");
         Vector3 tocamera = At("camera") - At("tutorial 1");
@@ -219,7 +219,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J13_FadeMeRaisesAlphaToOneOverASecond()
+    public void FadeMeRaisesAlphaToOneOverASecond()
     {
         Open("poemsimulator", "send fade panel FadeMe", "wait 0.5");
         CanvasGroup group = Script<CanvasGroup>("fade panel");
@@ -229,7 +229,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J14_StartLogsAWord_HaikubuilderWritesLinesOf5_7_5()
+    public void StartLogsAWord_HaikubuilderWritesLinesOf5_7_5()
     {
         string printed = Open("poemsimulator", "");
         Assert.Contains(printed.Split(Environment.NewLine), line => new[] { "help", "me", "whatever", "doesnt", "matter" }.Contains(line));
